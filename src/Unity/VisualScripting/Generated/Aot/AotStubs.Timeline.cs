@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object arg2 = default(Object);
 			// The direct use of the operator gives the compiler a concrete call site, so the
 			// operator body is kept alongside the reflective path.
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			// Naming the closed generic invoker makes the compiler emit code for this exact list
 			// of type arguments. An instantiation that first appears at run time has no compiled
 			// code on ahead-of-time platforms. The type arguments must match the operator's
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object arg = default(Object);
 			// This explicit cast resolves to UnityEngine.Object's implicit bool operator, which is
 			// the member this stub keeps.
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			// The single-argument Invoke overload must be referenced here as well, for the same
 			// reason as in the two-argument stubs.
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -498,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -635,7 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextContainer_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -704,7 +704,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -718,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -731,7 +731,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -745,7 +745,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -759,7 +759,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -772,7 +772,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
@@ -786,7 +786,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool num = arg == arg2;
+			bool equal = arg == arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -800,7 +800,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object arg = default(Object);
 			Object arg2 = default(Object);
-			bool flag = arg != arg2;
+			bool unequal = arg != arg2;
 			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg, arg2);
 			staticFunctionInvoker.Invoke(null);
@@ -814,7 +814,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 			Object arg = default(Object);
-			bool value = (bool)arg;
+			bool exists = (bool)arg;
 			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
 			staticFunctionInvoker.Invoke(null, arg);
 			staticFunctionInvoker.Invoke(null);
