@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The invoker's type arguments include bool, a value type, so IL2CPP cannot reuse its
 			// shared reference-type code for this instantiation. Naming
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> here makes the
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// This invoker takes two type arguments where the comparison stubs take three: one
 			// parameter and the bool result, matching the shape of the conversion.
 			genericInvoker1.Invoke(null, exists);
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -556,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -570,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -638,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -652,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -666,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -693,7 +693,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -707,7 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -720,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -734,7 +734,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -748,7 +748,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -761,7 +761,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -775,7 +775,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -789,7 +789,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -802,7 +802,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left == right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -830,7 +830,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (left != right);
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, left, right);
 			genericInvoker1.Invoke(null);
 
@@ -845,7 +845,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var success = (bool)exists;
 
 			// Support FF gatherer's AOT inspector when properties are set to these types.
-			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); ;
+			var genericInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			genericInvoker1.Invoke(null, exists);
 			genericInvoker1.Invoke(null);
 
