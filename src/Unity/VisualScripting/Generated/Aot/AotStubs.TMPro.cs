@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Concurrent;
-using System.Linq.Expressions;
 using System.Reflection;
 using UnityEngine.Scripting;
 using UnityEngine;
